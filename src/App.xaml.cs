@@ -1,0 +1,17 @@
+using System.Windows;
+
+namespace BinaryClock
+{
+    /// <summary>
+    /// Interaction logic for App.xaml
+    /// </summary>
+    public partial class App : Application
+    {
+        /// <summary>
+        /// Startup window comes from StartupUri in App.xaml.
+        /// </summary>
+        public App()
+        {
+        }
+    }
+}

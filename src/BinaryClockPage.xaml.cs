@@ -1,0 +1,50 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Timers;
+using System.Threading;
+
+namespace BinaryClock
+{
+    /// <summary>
+    /// Interaction logic for BinaryClockPage.xaml
+    /// </summary>
+    public partial class BinaryClockPage : Page
+    {
+        public BinaryClockPage()
+        {
+            this.InitializeComponent();
+        }
+        protected override void OnInitialized(EventArgs e)
+        {
+            base.OnInitialized(e);
+            // Fills the digits at once, otherwise they stay zero until the first tick one second
+            // later.
+            setBinaryTime();
+            // Fires every 1000 ms and repeats because AutoReset is true.
+            System.Timers.Timer clock = new System.Timers.Timer(1000d);
+            clock.AutoReset = true;
+            clock.Elapsed += clock_Elapsed;
+            clock.Enabled = true;
+        }
+        void setBinaryTime()
+        {
+            // Each digit is a decimal place split in two, so 47 seconds gives 4 and 7.
+            DateTime dt = DateTime.Now;
+            secondA.Value = dt.Second / 10;
+            secondB.Value = dt.Second%10;
+
+            minutA.Value = dt.Minute / 10;
+            minutB.Value = dt.Minute % 10;
+
+            hourA.Value = dt.Hour / 10;
+            hourB.Value = dt.Hour % 10;
+        }
+        void clock_Elapsed(object sender, ElapsedEventArgs e)
+        {
+            // Elapsed fires on a thread-pool thread, so the update is marshalled to the UI thread
+            // that owns the Digit objects.
+            this.Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, new Action(setBinaryTime));
+        }
+    }
+}
