@@ -15,6 +15,12 @@ namespace BinaryClock
         {
             this.InitializeComponent();
         }
+        Digit hourA { get { return (Digit)this.Resources["hourA"]; } }
+        Digit hourB { get { return (Digit)this.Resources["hourB"]; } }
+        Digit minutA { get { return (Digit)this.Resources["minutA"]; } }
+        Digit minutB { get { return (Digit)this.Resources["minutB"]; } }
+        Digit secondA { get { return (Digit)this.Resources["secondA"]; } }
+        Digit secondB { get { return (Digit)this.Resources["secondB"]; } }
         protected override void OnInitialized(EventArgs e)
         {
             base.OnInitialized(e);
