@@ -21,6 +21,7 @@ namespace BinaryClock
         Digit minutB { get { return (Digit)this.Resources["minutB"]; } }
         Digit secondA { get { return (Digit)this.Resources["secondA"]; } }
         Digit secondB { get { return (Digit)this.Resources["secondB"]; } }
+        System.Timers.Timer clock;
         protected override void OnInitialized(EventArgs e)
         {
             base.OnInitialized(e);
@@ -28,10 +29,14 @@ namespace BinaryClock
             // later.
             setBinaryTime();
             // Fires every 1000 ms and repeats because AutoReset is true.
-            System.Timers.Timer clock = new System.Timers.Timer(1000d);
+            clock = new System.Timers.Timer(1000d);
             clock.AutoReset = true;
             clock.Elapsed += clock_Elapsed;
             clock.Enabled = true;
+            // Stopped while the page is out of the tree, so it no longer holds the page alive, and
+            // started again when the page is shown again.
+            this.Loaded += delegate { clock.Enabled = true; };
+            this.Unloaded += delegate { clock.Enabled = false; };
         }
         void setBinaryTime()
         {
