@@ -20,7 +20,7 @@ namespace BinaryClock
         {
             // Shift binds tighter than &, so this tests bit bitNumber; for example value 6 with
             // bitNumber 1 gives (6 >> 1) & 1 = 1, true.
-            return ((int)value >> this.bitNumber & 1) > 0? true : false;
+            return ((int)value >> this.bitNumber & 1) > 0;
         }
 
         /// <summary>
